@@ -1,4 +1,3 @@
-using gfTransDataLibrary;
 using System;
 
 namespace velviVex

@@ -1,4 +1,3 @@
-using gfTransDataLibrary;
 
 namespace velviVex
 {

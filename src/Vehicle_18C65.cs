@@ -1,5 +1,4 @@
 using System;
-using VehicleZCXY;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 namespace velviVex

@@ -1,0 +1,24 @@
+using System;
+using Xunit;
+
+namespace velviVex.Tests
+{
+    public class ReplyTests
+    {
+        [Fact]
+        public void QueryReplyGivesItsValues()
+        {
+            Vehicle_18J52_Result result = Xml.Read<Vehicle_18J52_Result>(
+                "<Vehicle_18J52_Result><code>1</code><message>查询成功</message>"
+                + "<jylsh>441900201812140001</jylsh><jyyxqz>2027-06-30T00:00:00</jyyxqz>"
+                + "<gl>85.5</gl><zs>2</zs></Vehicle_18J52_Result>");
+
+            Assert.Equal("1", result.code);
+            Assert.Equal("查询成功", result.message);
+            Assert.Equal("441900201812140001", result.jylsh);
+            Assert.Equal(new DateTime(2027, 6, 30), result.jyyxqz);
+            Assert.Equal(85.5f, result.gl);
+            Assert.Equal(2, result.zs);
+        }
+    }
+}

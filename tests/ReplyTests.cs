@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace velviVex.Tests
@@ -19,6 +20,23 @@ namespace velviVex.Tests
             Assert.Equal(new DateTime(2027, 6, 30), result.jyyxqz);
             Assert.Equal(85.5f, result.gl);
             Assert.Equal(2, result.zs);
+        }
+
+        [Fact]
+        public void EveryReplyGivesCodeAndMessageThroughResultParent()
+        {
+            Type[] replies = typeof(ResultParent).Assembly.GetTypes()
+                .Where(t => t.IsSubclassOf(typeof(ResultParent))).ToArray();
+            Assert.NotEmpty(replies);
+
+            foreach (Type type in replies)
+            {
+                ResultParent result = (ResultParent)Xml.Read(type,
+                    "<" + type.Name + "><code>1</code><message>ok</message></" + type.Name + ">");
+
+                Assert.True("1" == result.code, type.Name + " code");
+                Assert.True("ok" == result.message, type.Name + " message");
+            }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace velviVex
         private int? _clwkg;
         private int? _clwkk;
         private int? _wkcjdwc;
-        private int? _wkcxdwc;
+        private float? _wkcxdwc;
         private int? _wkgjdwc;
         private float? _wkgxdwc;
         private int? _wkkjdwc;
@@ -175,9 +175,7 @@ namespace velviVex
 
         /// <summary>
         /// For each dimension c, g and k the fields come in a group: measured clwk, deviations
-        /// wk?jdwc and wk?xdwc, judgement clwk?pd and wk?wcxz. Deviation types differ by dimension:
-        /// wkcxdwc is int, while wkgxdwc and wkkxdwc are float, so they do not share one numeric
-        /// type.
+        /// wk?jdwc (int) and wk?xdwc (float), judgement clwk?pd and wk?wcxz.
         /// </summary>
         public int? wkcjdwc
         {
@@ -185,7 +183,7 @@ namespace velviVex
             set { _wkcjdwc = value; }
         }
 
-        public int? wkcxdwc
+        public float? wkcxdwc
         {
             get { return _wkcxdwc; }
             set { _wkcxdwc = value; }

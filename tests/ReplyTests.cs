@@ -23,6 +23,15 @@ namespace velviVex.Tests
         }
 
         [Fact]
+        public void OutlineReplyKeepsAFractionalLengthDeviation()
+        {
+            Vehicle_18W06_Result result = Xml.Read<Vehicle_18W06_Result>(
+                "<Vehicle_18W06_Result><wkcxdwc>-0.6</wkcxdwc></Vehicle_18W06_Result>");
+
+            Assert.Equal(-0.6f, result.wkcxdwc);
+        }
+
+        [Fact]
         public void EveryReplyGivesCodeAndMessageThroughResultParent()
         {
             Type[] replies = typeof(ResultParent).Assembly.GetTypes()

@@ -29,7 +29,7 @@ namespace velviVex
         /// The int? fields here use null for "not measured" or "not reported", which is distinct
         /// from a measured zero.
         /// </summary>
-        private int? Field_qhzzdl;
+        private int? _qhzzdl;
         /// <summary>
         /// 请求制动灯亮至20%最大制动力的时间
         /// </summary>
@@ -37,14 +37,14 @@ namespace velviVex
         {
             get
             {
-                return Field_qhzzdl;
+                return _qhzzdl;
             }
             set
             {
-                Field_qhzzdl = value;
+                _qhzzdl = value;
             }
         }
-        private int? Field_qhyzdl;
+        private int? _qhyzdl;
         /// <summary>
         /// 请求制动灯亮至20%最大制动力的时间
         /// </summary>
@@ -52,18 +52,18 @@ namespace velviVex
         {
             get
             {
-                return Field_qhyzdl;
+                return _qhyzdl;
             }
             set
             {
-                Field_qhyzdl = value;
+                _qhyzdl = value;
             }
         }
         /// <summary>
         /// Backs qczzdl. Like the two fields before it, this holds a time as a nullable int, so
         /// leaving it unset keeps it null.
         /// </summary>
-        private int? Field_qczzdl;
+        private int? _qczzdl;
         /// <summary>
         ///请求车轮制动悬过滚筒或牵引板至最大制动力阶跃时间
         /// </summary>
@@ -71,23 +71,23 @@ namespace velviVex
         {
             get
             {
-                return Field_qczzdl;
+                return _qczzdl;
             }
             set
             {
-                Field_qczzdl = value;
+                _qczzdl = value;
             }
         }
-        private int? Field_qcyzdl;
+        private int? _qcyzdl;
         public int? qcyzdl
         {
             get
             {
-                return Field_qcyzdl;
+                return _qcyzdl;
             }
             set
             {
-                Field_qcyzdl = value;
+                _qcyzdl = value;
             }
         }
 
@@ -95,56 +95,56 @@ namespace velviVex
         /// The nullable float keeps fractional values. A null means the value has not been filled
         /// in, not that it is 0.
         /// </summary>
-        private float? Field_dll;
+        private float? _dll;
         public float? dll
         {
             get
             {
-                return Field_dll;
+                return _dll;
             }
             set
             {
-                Field_dll = value;
+                _dll = value;
             }
         }
         /// <summary>
         /// Holds the judgement text for the values above. It is a string rather than a bool, so it
         /// carries whatever text the caller assigns, and null when unset.
         /// </summary>
-        private string Field_zdlpd;
+        private string _zdlpd;
         public string zdlpd
         {
             get
             {
-                return Field_zdlpd;
+                return _zdlpd;
             }
             set
             {
-                Field_zdlpd = value;
+                _zdlpd = value;
             }
         }
-        private float? Field_bphl;
+        private float? _bphl;
         public float? bphl
         {
             get
             {
-                return Field_bphl;
+                return _bphl;
             }
             set
             {
-                Field_bphl = value;
+                _bphl = value;
             }
         }
-        private string Field_bphlpd;
+        private string _bphlpd;
         public string bphlpd
         {
             get
             {
-                return Field_bphlpd;
+                return _bphlpd;
             }
             set
             {
-                Field_bphlpd = value;
+                _bphlpd = value;
             }
         }
 
@@ -153,60 +153,60 @@ namespace velviVex
         /// Holds the overall judgement for this test. Nothing in this class derives it from the
         /// individual judgements, so the caller must keep it consistent with them.
         /// </summary>
-        private string Field_zdpd;
+        private string _zdpd;
         public string zdpd
         {
             get
             {
-                return Field_zdpd;
+                return _zdpd;
             }
             set
             {
-                Field_zdpd = value;
+                _zdpd = value;
             }
         }
         /// <summary>
         /// This and yljzlh form a left and right pair. Each side is nullable on its own, so one
         /// side can be present while the other is null.
         /// </summary>
-        private int? Field_zljzlh;
+        private int? _zljzlh;
         public int? zljzlh
         {
             get
             {
-                return Field_zljzlh;
+                return _zljzlh;
             }
             set
             {
-                Field_zljzlh = value;
+                _zljzlh = value;
             }
         }
-        private int? Field_yljzlh;
+        private int? _yljzlh;
         public int? yljzlh
         {
             get
             {
-                return Field_yljzlh;
+                return _yljzlh;
             }
             set
             {
-                Field_yljzlh = value;
+                _yljzlh = value;
             }
         }
         /// <summary>
         /// Carries a string rather than a number, so any curve or list encoding is up to the
         /// caller. It stays null unless assigned.
         /// </summary>
-        private string Field_zdlqx;
+        private string _zdlqx;
         public string zdlqx
         {
             get
             {
-                return Field_zdlqx;
+                return _zdlqx;
             }
             set
             {
-                Field_zdlqx = value;
+                _zdlqx = value;
             }
         }
     }
@@ -236,7 +236,7 @@ namespace velviVex
         /// zdg and zwjgdg form a pair for the two wheels of one axle. Both are int?, so an axle
         /// with only one reading leaves the other null.
         /// </summary>
-        private int? Field_zdg;
+        private int? _zdg;
         /// <summary>
         /// 整轴 左轮当前的制动力
         /// </summary>
@@ -244,14 +244,14 @@ namespace velviVex
         {
             get
             {
-                return Field_zdg;
+                return _zdg;
             }
             set
             {
-                Field_zdg = value;
+                _zdg = value;
             }
         }
-        private int? Field_zwjgdg;
+        private int? _zwjgdg;
         /// <summary>
         /// 整轴 右轮当前的制动力
         /// </summary>
@@ -259,11 +259,11 @@ namespace velviVex
         {
             get
             {
-                return Field_zwjgdg;
+                return _zwjgdg;
             }
             set
             {
-                Field_zwjgdg = value;
+                _zwjgdg = value;
             }
         }
 
@@ -271,120 +271,120 @@ namespace velviVex
         /// The int? readings below sit beside a string judgement of the same stem ending in pd. The
         /// number and its judgement are set independently and are never cross-checked here.
         /// </summary>
-        private int? Field_zwygqd;
+        private int? _zwygqd;
         public int? zwygqd
         {
             get
             {
-                return Field_zwygqd;
+                return _zwygqd;
             }
             set
             {
-                Field_zwygqd = value;
+                _zwygqd = value;
             }
         }
-        private string Field_zwygqdpd;
+        private string _zwygqdpd;
         public string zwygqdpd
         {
             get
             {
-                return Field_zwygqdpd;
+                return _zwygqdpd;
             }
             set
             {
-                Field_zwygqdpd = value;
+                _zwygqdpd = value;
             }
         }
-        private int? Field_zwygszpz;
+        private int? _zwygszpz;
         public int? zwygszpz
         {
             get
             {
-                return Field_zwygszpz;
+                return _zwygszpz;
             }
             set
             {
-                Field_zwygszpz = value;
+                _zwygszpz = value;
             }
         }
-        private int? Field_zjgszcz;
+        private int? _zjgszcz;
         public int? zjgszcz
         {
             get
             {
-                return Field_zjgszcz;
+                return _zjgszcz;
             }
             set
             {
-                Field_zjgszcz = value;
+                _zjgszcz = value;
             }
         }
         /// <summary>
         /// The deviation values are float? while the forces are int?, so fractional deviations keep
         /// their precision.
         /// </summary>
-        private float? Field_zwygczpy;
+        private float? _zwygczpy;
         public float? zwygczpy
         {
             get
             {
-                return Field_zwygczpy;
+                return _zwygczpy;
             }
             set
             {
-                Field_zwygczpy = value;
+                _zwygczpy = value;
             }
         }
-        private float? Field_zwjgczpy;
+        private float? _zwjgczpy;
         public float? zwjgczpy
         {
             get
             {
-                return Field_zwjgczpy;
+                return _zwjgczpy;
             }
             set
             {
-                Field_zwjgczpy = value;
+                _zwjgczpy = value;
             }
         }
-        private string Field_zwygczpypd;
+        private string _zwygczpypd;
         public string zwygczpypd
         {
             get
             {
-                return Field_zwygczpypd;
+                return _zwygczpypd;
             }
             set
             {
-                Field_zwygczpypd = value;
+                _zwygczpypd = value;
             }
         }
-        private string Field_zwjgczpypd;
+        private string _zwjgczpypd;
         public string zwjgczpypd
         {
             get
             {
-                return Field_zwjgczpypd;
+                return _zwjgczpypd;
             }
             set
             {
-                Field_zwjgczpypd = value;
+                _zwjgczpypd = value;
             }
         }
         /// <summary>
         /// Holds the overall judgement for this test group. Nothing in this class computes it from
         /// the field-level judgements above.
         /// </summary>
-        private string Field_zwdpd;
+        private string _zwdpd;
         public string zwdpd
         {
             get
             {
-                return Field_zwdpd;
+                return _zwdpd;
             }
             set
             {
-                Field_zwdpd = value;
+                _zwdpd = value;
             }
         }
     }
@@ -411,140 +411,140 @@ namespace velviVex
         /// Every int? and float? result in this class is null until assigned, which separates an
         /// absent reading from zero.
         /// </summary>
-        private int? Field_zndg;
+        private int? _zndg;
         public int? zndg
         {
             get
             {
-                return Field_zndg;
+                return _zndg;
             }
             set
             {
-                Field_zndg = value;
+                _zndg = value;
             }
         }
-        private int? Field_znjgdg;
+        private int? _znjgdg;
         public int? znjgdg
         {
             get
             {
-                return Field_znjgdg;
+                return _znjgdg;
             }
             set
             {
-                Field_znjgdg = value;
+                _znjgdg = value;
             }
         }
-        private int? Field_znygqd;
+        private int? _znygqd;
         public int? znygqd
         {
             get
             {
-                return Field_znygqd;
+                return _znygqd;
             }
             set
             {
-                Field_znygqd = value;
+                _znygqd = value;
             }
         }
-        private string Field_znygqdpd;
+        private string _znygqdpd;
         public string znygqdpd
         {
             get
             {
-                return Field_znygqdpd;
+                return _znygqdpd;
             }
             set
             {
-                Field_znygqdpd = value;
+                _znygqdpd = value;
             }
         }
-        private int? Field_znygszpz;
+        private int? _znygszpz;
         public int? znygszpz
         {
             get
             {
-                return Field_znygszpz;
+                return _znygszpz;
             }
             set
             {
-                Field_znygszpz = value;
+                _znygszpz = value;
             }
         }
-        private int? Field_znjgszcz;
+        private int? _znjgszcz;
         public int? znjgszcz
         {
             get
             {
-                return Field_znjgszcz;
+                return _znjgszcz;
             }
             set
             {
-                Field_znjgszcz = value;
+                _znjgszcz = value;
             }
         }
-        private float? Field_znygczpy;
+        private float? _znygczpy;
         public float? znygczpy
         {
             get
             {
-                return Field_znygczpy;
+                return _znygczpy;
             }
             set
             {
-                Field_znygczpy = value;
+                _znygczpy = value;
             }
         }
-        private float? Field_znjgczpy;
+        private float? _znjgczpy;
         public float? znjgczpy
         {
             get
             {
-                return Field_znjgczpy;
+                return _znjgczpy;
             }
             set
             {
-                Field_znjgczpy = value;
+                _znjgczpy = value;
             }
         }
-        private string Field_znygczpypd;
+        private string _znygczpypd;
         public string znygczpypd
         {
             get
             {
-                return Field_znygczpypd;
+                return _znygczpypd;
             }
             set
             {
-                Field_znygczpypd = value;
+                _znygczpypd = value;
             }
         }
-        private string Field_znjgczpypd;
+        private string _znjgczpypd;
         public string znjgczpypd
         {
             get
             {
-                return Field_znjgczpypd;
+                return _znjgczpypd;
             }
             set
             {
-                Field_znjgczpypd = value;
+                _znjgczpypd = value;
             }
         }
         /// <summary>
         /// Holds the overall judgement string for this class. It is independent of the per-field
         /// judgements.
         /// </summary>
-        private string Field_zndpd;
+        private string _zndpd;
         public string zndpd
         {
             get
             {
-                return Field_zndpd;
+                return _zndpd;
             }
             set
             {
-                Field_zndpd = value;
+                _zndpd = value;
             }
         }
     }
@@ -569,136 +569,136 @@ namespace velviVex
         /// <summary>
         /// Nullable like the rest, so an unset wheel reading stays null instead of becoming zero.
         /// </summary>
-        private int? Field_yndg;
+        private int? _yndg;
         public int? yndg
         {
             get
             {
-                return Field_yndg;
+                return _yndg;
             }
             set
             {
-                Field_yndg = value;
+                _yndg = value;
             }
         }
-        private int? Field_ynjgdg;
+        private int? _ynjgdg;
         public int? ynjgdg
         {
             get
             {
-                return Field_ynjgdg;
+                return _ynjgdg;
             }
             set
             {
-                Field_ynjgdg = value;
+                _ynjgdg = value;
             }
         }
-        private int? Field_ynygqd;
+        private int? _ynygqd;
         public int? ynygqd
         {
             get
             {
-                return Field_ynygqd;
+                return _ynygqd;
             }
             set
             {
-                Field_ynygqd = value;
+                _ynygqd = value;
             }
         }
-        private string Field_ynygqdpd;
+        private string _ynygqdpd;
         public string ynygqdpd
         {
             get
             {
-                return Field_ynygqdpd;
+                return _ynygqdpd;
             }
             set
             {
-                Field_ynygqdpd = value;
+                _ynygqdpd = value;
             }
         }
-        private int? Field_ynygszpz;
+        private int? _ynygszpz;
         public int? ynygszpz
         {
             get
             {
-                return Field_ynygszpz;
+                return _ynygszpz;
             }
             set
             {
-                Field_ynygszpz = value;
+                _ynygszpz = value;
             }
         }
-        private int? Field_ynjgszcz;
+        private int? _ynjgszcz;
         public int? ynjgszcz
         {
             get
             {
-                return Field_ynjgszcz;
+                return _ynjgszcz;
             }
             set
             {
-                Field_ynjgszcz = value;
+                _ynjgszcz = value;
             }
         }
-        private float? Field_ynygczpy;
+        private float? _ynygczpy;
         public float? ynygczpy
         {
             get
             {
-                return Field_ynygczpy;
+                return _ynygczpy;
             }
             set
             {
-                Field_ynygczpy = value;
+                _ynygczpy = value;
             }
         }
-        private float? Field_ynjgczpy;
+        private float? _ynjgczpy;
         public float? ynjgczpy
         {
             get
             {
-                return Field_ynjgczpy;
+                return _ynjgczpy;
             }
             set
             {
-                Field_ynjgczpy = value;
+                _ynjgczpy = value;
             }
         }
-        private string Field_ynygczpypd;
+        private string _ynygczpypd;
         public string ynygczpypd
         {
             get
             {
-                return Field_ynygczpypd;
+                return _ynygczpypd;
             }
             set
             {
-                Field_ynygczpypd = value;
+                _ynygczpypd = value;
             }
         }
-        private string Field_ynjgczpypd;
+        private string _ynjgczpypd;
         public string ynjgczpypd
         {
             get
             {
-                return Field_ynjgczpypd;
+                return _ynjgczpypd;
             }
             set
             {
-                Field_ynjgczpypd = value;
+                _ynjgczpypd = value;
             }
         }
-        private string Field_yndpd;
+        private string _yndpd;
         public string yndpd
         {
             get
             {
-                return Field_yndpd;
+                return _yndpd;
             }
             set
             {
-                Field_yndpd = value;
+                _yndpd = value;
             }
         }
     }
@@ -724,7 +724,7 @@ namespace velviVex
             this.jkxlh = jkxlh;
             this.xtlb = xtlb;
         }
-        private int? Field_ydg;
+        private int? _ydg;
         /// <summary>
         /// 整轴 右轮加载力
         /// </summary>
@@ -733,14 +733,14 @@ namespace velviVex
         {
             get
             {
-                return Field_ydg;
+                return _ydg;
             }
             set
             {
-                Field_ydg = value;
+                _ydg = value;
             }
         }
-        private int? Field_ywjgdg;
+        private int? _ywjgdg;
         /// <summary>
         /// 整轴 左轮加载力
         /// </summary>
@@ -749,127 +749,127 @@ namespace velviVex
         {
             get
             {
-                return Field_ywjgdg;
+                return _ywjgdg;
             }
             set
             {
-                Field_ywjgdg = value;
+                _ywjgdg = value;
             }
         }
         /// <summary>
         /// Like the other brake classes, each int? reading is paired with a string judgement ending
         /// in pd. The two are not tied together in code.
         /// </summary>
-        private int? Field_ywygqd;
+        private int? _ywygqd;
         public int? ywygqd
         {
             get
             {
-                return Field_ywygqd;
+                return _ywygqd;
             }
             set
             {
-                Field_ywygqd = value;
+                _ywygqd = value;
             }
         }
-        private string Field_ywygqdpd;
+        private string _ywygqdpd;
         public string ywygqdpd
         {
             get
             {
-                return Field_ywygqdpd;
+                return _ywygqdpd;
             }
             set
             {
-                Field_ywygqdpd = value;
+                _ywygqdpd = value;
             }
         }
-        private int? Field_ywygszpz;
+        private int? _ywygszpz;
         public int? ywygszpz
         {
             get
             {
-                return Field_ywygszpz;
+                return _ywygszpz;
             }
             set
             {
-                Field_ywygszpz = value;
+                _ywygszpz = value;
             }
         }
-        private int? Field_yjgszcz;
+        private int? _yjgszcz;
         public int? yjgszcz
         {
             get
             {
-                return Field_yjgszcz;
+                return _yjgszcz;
             }
             set
             {
-                Field_yjgszcz = value;
+                _yjgszcz = value;
             }
         }
-        private float? Field_ywygczpy;
+        private float? _ywygczpy;
         public float? ywygczpy
         {
             get
             {
-                return Field_ywygczpy;
+                return _ywygczpy;
             }
             set
             {
-                Field_ywygczpy = value;
+                _ywygczpy = value;
             }
         }
-        private float? Field_ywjgczpy;
+        private float? _ywjgczpy;
         public float? ywjgczpy
         {
             get
             {
-                return Field_ywjgczpy;
+                return _ywjgczpy;
             }
             set
             {
-                Field_ywjgczpy = value;
+                _ywjgczpy = value;
             }
         }
-        private string Field_ywygczpypd;
+        private string _ywygczpypd;
         public string ywygczpypd
         {
             get
             {
-                return Field_ywygczpypd;
+                return _ywygczpypd;
             }
             set
             {
-                Field_ywygczpypd = value;
+                _ywygczpypd = value;
             }
         }
-        private string Field_ywjgczpypd;
+        private string _ywjgczpypd;
         public string ywjgczpypd
         {
             get
             {
-                return Field_ywjgczpypd;
+                return _ywjgczpypd;
             }
             set
             {
-                Field_ywjgczpypd = value;
+                _ywjgczpypd = value;
             }
         }
         /// <summary>
         /// Holds the overall judgement for this class. It is not derived here from the fields
         /// above.
         /// </summary>
-        private string Field_ywdpd;
+        private string _ywdpd;
         public string ywdpd
         {
             get
             {
-                return Field_ywdpd;
+                return _ywdpd;
             }
             set
             {
-                Field_ywdpd = value;
+                _ywdpd = value;
             }
         }
     }
@@ -895,7 +895,7 @@ namespace velviVex
         /// A nullable float, so a speed difference of 0 km/h is a real reading, distinct from no
         /// reading.
         /// </summary>
-        private Nullable<float> Field_csdscz;
+        private Nullable<float> _csdscz;
         /// <summary>
         /// 检车单时速差值 km/h
         /// </summary>
@@ -903,26 +903,26 @@ namespace velviVex
         {
             get
             {
-                return Field_csdscz;
+                return _csdscz;
             }
             set
             {
-                Field_csdscz = value;
+                _csdscz = value;
             }
         }
         /// <summary>
         /// Holds the judgement for csdscz. It is set independently of the value.
         /// </summary>
-        private string Field_csbpd;
+        private string _csbpd;
         public string csbpd
         {
             get
             {
-                return Field_csbpd;
+                return _csbpd;
             }
             set
             {
-                Field_csbpd = value;
+                _csbpd = value;
             }
         }
     }
@@ -947,7 +947,7 @@ namespace velviVex
         /// <summary>
         /// A nullable float keeps signed fractional values. Null means the value has not been set.
         /// </summary>
-        private Nullable<float> Field_chz;
+        private Nullable<float> _chz;
         /// <summary>
         /// 侧滑值
         /// </summary>
@@ -955,14 +955,14 @@ namespace velviVex
         {
             get
             {
-                return Field_chz;
+                return _chz;
             }
             set
             {
-                Field_chz = value;
+                _chz = value;
             }
         }
-        private string Field_chpd;
+        private string _chpd;
         /// <summary>
         /// 侧滑值判定
         /// </summary>
@@ -970,11 +970,11 @@ namespace velviVex
         {
             get
             {
-                return Field_chpd;
+                return _chpd;
             }
             set
             {
-                Field_chpd = value;
+                _chpd = value;
             }
         }
     }
@@ -1001,7 +1001,7 @@ namespace velviVex
         /// The dimensions are int?, so any fractional part must be rounded by the caller before
         /// assignment.
         /// </summary>
-        private Nullable<int> Field_cwkc;
+        private Nullable<int> _cwkc;
         /// <summary>
         /// 车外廓长
         /// </summary>
@@ -1009,14 +1009,14 @@ namespace velviVex
         {
             get
             {
-                return Field_cwkc;
+                return _cwkc;
             }
             set
             {
-                Field_cwkc = value;
+                _cwkc = value;
             }
         }
-        private Nullable<int> Field_cwkk;
+        private Nullable<int> _cwkk;
         /// <summary>
         /// 车外廓宽
         /// </summary>
@@ -1024,14 +1024,14 @@ namespace velviVex
         {
             get
             {
-                return Field_cwkk;
+                return _cwkk;
             }
             set
             {
-                Field_cwkk = value;
+                _cwkk = value;
             }
         }
-        private Nullable<int> Field_cwkg;
+        private Nullable<int> _cwkg;
         /// <summary>
         /// 车外廓高
         /// </summary>
@@ -1039,18 +1039,18 @@ namespace velviVex
         {
             get
             {
-                return Field_cwkg;
+                return _cwkg;
             }
             set
             {
-                Field_cwkg = value;
+                _cwkg = value;
             }
         }
         /// <summary>
         /// A single string judges the length, width and height together. No per-dimension judgement
         /// exists in this class.
         /// </summary>
-        private string Field_clwkccpd;
+        private string _clwkccpd;
         /// <summary>
         /// 车辆外廓尺寸判定
         /// </summary>
@@ -1058,11 +1058,11 @@ namespace velviVex
         {
             get
             {
-                return Field_clwkccpd;
+                return _clwkccpd;
             }
             set
             {
-                Field_clwkccpd = value;
+                _clwkccpd = value;
             }
         }
 
@@ -1092,7 +1092,7 @@ namespace velviVex
         /// <summary>
         /// An int? weight, so no fraction is kept, and null means not supplied.
         /// </summary>
-        private Nullable<int> Field_zbzl;
+        private Nullable<int> _zbzl;
         /// <summary>
         /// 整备质量
         /// </summary>
@@ -1100,14 +1100,14 @@ namespace velviVex
         {
             get
             {
-                return Field_zbzl;
+                return _zbzl;
             }
             set
             {
-                Field_zbzl = value;
+                _zbzl = value;
             }
         }
-        private string Field_zbzlpd;
+        private string _zbzlpd;
         /// <summary>
         /// 整备质量判定
         /// </summary>
@@ -1115,11 +1115,11 @@ namespace velviVex
         {
             get
             {
-                return Field_zbzlpd;
+                return _zbzlpd;
             }
             set
             {
-                Field_zbzlpd = value;
+                _zbzlpd = value;
             }
         }
     }
@@ -1132,16 +1132,16 @@ namespace velviVex
         /// <summary>
         /// Null until the response fills it in.
         /// </summary>
-        private string Field_keystr;
+        private string _keystr;
         public string keystr
         {
             get
             {
-                return Field_keystr;
+                return _keystr;
             }
             set
             {
-                Field_keystr = value;
+                _keystr = value;
             }
         }
     }

@@ -29,119 +29,119 @@ namespace velviVex
         /// The string identifiers below have no length or format checks here. Any width limit must
         /// be enforced by the caller.
         /// </summary>
-        private string Field_jylsh;
+        private string _jylsh;
         public string jylsh
         {
             get
             {
-                return Field_jylsh;
+                return _jylsh;
             }
             set
             {
-                Field_jylsh = value;
+                _jylsh = value;
             }
         }
-        private string Field_jyjgbh;
+        private string _jyjgbh;
         public string jyjgbh
         {
             get
             {
-                return Field_jyjgbh;
+                return _jyjgbh;
             }
             set
             {
-                Field_jyjgbh = value;
+                _jyjgbh = value;
             }
         }
-        private string Field_jcxdh;
+        private string _jcxdh;
         public string jcxdh
         {
             get
             {
-                return Field_jcxdh;
+                return _jcxdh;
             }
             set
             {
-                Field_jcxdh = value;
+                _jcxdh = value;
             }
         }
-        private string Field_hphm;
+        private string _hphm;
         public string hphm
         {
             get
             {
-                return Field_hphm;
+                return _hphm;
             }
             set
             {
-                Field_hphm = value;
+                _hphm = value;
             }
         }
-        private string Field_hpzl;
+        private string _hpzl;
         public string hpzl
         {
             get
             {
-                return Field_hpzl;
+                return _hpzl;
             }
             set
             {
-                Field_hpzl = value;
+                _hpzl = value;
             }
         }
-        private string Field_clsbdh;
+        private string _clsbdh;
         public string clsbdh
         {
             get
             {
-                return Field_clsbdh;
+                return _clsbdh;
             }
             set
             {
-                Field_clsbdh = value;
+                _clsbdh = value;
             }
         }
-        private string Field_ycyxm;
+        private string _ycyxm;
         public string ycyxm
         {
             get
             {
-                return Field_ycyxm;
+                return _ycyxm;
             }
             set
             {
-                Field_ycyxm = value;
+                _ycyxm = value;
             }
         }
 
-        private string Field_ycysfzh;
+        private string _ycysfzh;
         public string ycysfzh
         {
             get
             {
-                return Field_ycysfzh;
+                return _ycysfzh;
             }
             set
             {
-                Field_ycysfzh = value;
+                _ycysfzh = value;
             }
         }
         /// <summary>
         /// Nullable float, so an absent total braking value stays null instead of becoming 0.
         /// </summary>
-        private Nullable<float> Field_zczdl;
+        private Nullable<float> _zczdl;
         public Nullable<float> zczdl
         {
             get
             {
-                return Field_zczdl;
+                return _zczdl;
             }
             set
             {
-                Field_zczdl = value;
+                _zczdl = value;
             }
         }
-        private string Field_zczdpd;
+        private string _zczdpd;
         /// <summary>
         /// 总查制动判定   合格/不合格
         /// </summary>
@@ -149,42 +149,42 @@ namespace velviVex
         {
             get
             {
-                return Field_zczdpd;
+                return _zczdpd;
             }
             set
             {
-                Field_zczdpd = value;
+                _zczdpd = value;
             }
         }
-        private string Field_zczdjyjg;
+        private string _zczdjyjg;
         public string zczdjyjg
         {
             get
             {
-                return Field_zczdjyjg;
+                return _zczdjyjg;
             }
             set
             {
-                Field_zczdjyjg = value;
+                _zczdjyjg = value;
             }
         }
         /// <summary>
         /// Nullable, unlike zjccs below, so an unset count here is null.
         /// </summary>
-        private Nullable<int> Field_zcjccs;
+        private Nullable<int> _zcjccs;
         public Nullable<int> zcjccs
         {
             get
             {
-                return Field_zcjccs;
+                return _zcjccs;
             }
             set
             {
-                Field_zcjccs = value;
+                _zcjccs = value;
             }
         }
 
-        private string Field_zcpd;
+        private string _zcpd;
         /// <summary>
         /// 制动总查判定   空
         /// </summary>
@@ -192,18 +192,18 @@ namespace velviVex
         {
             get
             {
-                return Field_zcpd;
+                return _zcpd;
             }
             set
             {
-                Field_zcpd = value;
+                _zcpd = value;
             }
         }
         /// <summary>
         /// A plain int rather than int?, so it cannot be null: unset it is 0, and an absent count
         /// is indistinguishable from zero retests.
         /// </summary>
-        private int Field_zjccs;
+        private int _zjccs;
         /// <summary>
         /// 制动重检次数  空
         /// </summary>
@@ -211,18 +211,18 @@ namespace velviVex
         {
             get
             {
-                return Field_zjccs;
+                return _zjccs;
             }
             set
             {
-                Field_zjccs = value;
+                _zjccs = value;
             }
         }
         /// <summary>
         /// This and bzzczbzl are int? masses, and zczbzlbfb is a float?. Nothing here computes the
         /// percentage from the two masses, so the caller must supply all three consistently.
         /// </summary>
-        private Nullable<int> Field_jczczbzl;
+        private Nullable<int> _jczczbzl;
         /// <summary>
         /// 检测元 车质量数据
         /// </summary>
@@ -230,14 +230,14 @@ namespace velviVex
         {
             get
             {
-                return Field_jczczbzl;
+                return _jczczbzl;
             }
             set
             {
-                Field_jczczbzl = value;
+                _jczczbzl = value;
             }
         }
-        private Nullable<int> Field_bzzczbzl;
+        private Nullable<int> _bzzczbzl;
         /// <summary>
         /// 备注中 变载质量
         /// </summary>
@@ -245,14 +245,14 @@ namespace velviVex
         {
             get
             {
-                return Field_bzzczbzl;
+                return _bzzczbzl;
             }
             set
             {
-                Field_bzzczbzl = value;
+                _bzzczbzl = value;
             }
         }
-        private Nullable<float> Field_zczbzlbfb;
+        private Nullable<float> _zczbzlbfb;
         /// <summary>
         /// 总查质量百分比
         /// </summary>
@@ -260,27 +260,27 @@ namespace velviVex
         {
             get
             {
-                return Field_zczbzlbfb;
+                return _zczbzlbfb;
             }
             set
             {
-                Field_zczbzlbfb = value;
+                _zczbzlbfb = value;
             }
         }
         /// <summary>
         /// Holds the judgement string for the mass comparison. It is set independently of the
         /// values.
         /// </summary>
-        private string Field_zbzlpd;
+        private string _zbzlpd;
         public string zbzlpd
         {
             get
             {
-                return Field_zbzlpd;
+                return _zbzlpd;
             }
             set
             {
-                Field_zbzlpd = value;
+                _zbzlpd = value;
             }
         }
     }
@@ -293,16 +293,16 @@ namespace velviVex
         /// <summary>
         /// Null until the response is populated.
         /// </summary>
-        private string Field_keystr;
+        private string _keystr;
         public string keystr
         {
             get
             {
-                return Field_keystr;
+                return _keystr;
             }
             set
             {
-                Field_keystr = value;
+                _keystr = value;
             }
         }
     }

@@ -25,7 +25,7 @@ namespace velviVex
         /// The field widths noted on these properties are not enforced here. A longer string is
         /// stored as given.
         /// </summary>
-        private string Field_jylsh;
+        private string _jylsh;
         /// <summary>
         //检验流水号	1	Char(20)
         /// </summary>
@@ -33,14 +33,14 @@ namespace velviVex
         {
             get
             {
-                return Field_jylsh;
+                return _jylsh;
             }
             set
             {
-                Field_jylsh = value;
+                _jylsh = value;
             }
         }
-        private string Field_hphm;
+        private string _hphm;
         /// <summary>
         //号牌号码	1	Char(8)
         /// </summary>
@@ -48,14 +48,14 @@ namespace velviVex
         {
             get
             {
-                return Field_hphm;
+                return _hphm;
             }
             set
             {
-                Field_hphm = value;
+                _hphm = value;
             }
         }
-        private string Field_hpzl;
+        private string _hpzl;
         /// <summary>
         //号牌种别	1	Char(2)
         /// </summary>
@@ -63,14 +63,14 @@ namespace velviVex
         {
             get
             {
-                return Field_hpzl;
+                return _hpzl;
             }
             set
             {
-                Field_hpzl = value;
+                _hpzl = value;
             }
         }
-        private string Field_clsbdh;
+        private string _clsbdh;
         /// <summary>
         //车辆识别代号	1	Char(20)
         /// </summary>
@@ -78,17 +78,17 @@ namespace velviVex
         {
             get
             {
-                return Field_clsbdh;
+                return _clsbdh;
             }
             set
             {
-                Field_clsbdh = value;
+                _clsbdh = value;
             }
         }
         /// <summary>
         /// The only field marked 0..1, so null is an accepted value for it.
         /// </summary>
-        private string Field_gwxm;
+        private string _gwxm;
         /// <summary>
         //检验人姓名	0..1	Char(20)
         /// </summary>
@@ -96,14 +96,14 @@ namespace velviVex
         {
             get
             {
-                return Field_gwxm;
+                return _gwxm;
             }
             set
             {
-                Field_gwxm = value;
+                _gwxm = value;
             }
         }
-        private string Field_jcxdh;
+        private string _jcxdh;
         /// <summary>
         //检测线编号	1	Char(4)
         /// </summary>
@@ -111,14 +111,14 @@ namespace velviVex
         {
             get
             {
-                return Field_jcxdh;
+                return _jcxdh;
             }
             set
             {
-                Field_jcxdh = value;
+                _jcxdh = value;
             }
         }
-        private string Field_lx;
+        private string _lx;
         /// <summary>
         //图片类型	1	Char(4)
         /// </summary>
@@ -126,11 +126,11 @@ namespace velviVex
         {
             get
             {
-                return Field_lx;
+                return _lx;
             }
             set
             {
-                Field_lx = value;
+                _lx = value;
             }
         }
     }
@@ -142,16 +142,16 @@ namespace velviVex
         /// <summary>
         /// Null until the response fills it.
         /// </summary>
-        private string Field_keystr;
+        private string _keystr;
         public string keystr
         {
             get
             {
-                return Field_keystr;
+                return _keystr;
             }
             set
             {
-                Field_keystr = value;
+                _keystr = value;
             }
         }
     }

@@ -5,17 +5,14 @@ namespace velviVex
     /// </summary>
     public class Vehicle_18W05_Result : ResultParent
     {
-        private string _ket;
+        private string _ketstr;
 
         public Vehicle_18W05_Result() { }
 
-        /// <summary>
-        /// Named ketstr while its field is _ket.
-        /// </summary>
         public string ketstr
         {
-            get { return _ket; }
-            set { _ket = value; }
+            get { return _ketstr; }
+            set { _ketstr = value; }
         }
     }
 }
